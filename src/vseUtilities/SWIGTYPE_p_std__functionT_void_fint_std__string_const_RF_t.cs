@@ -1,0 +1,32 @@
+namespace vseUtilities {
+    using System;
+    using System.Runtime.InteropServices;
+    
+/// <summary>
+/// Opaque handle to a native callback taking an int and a constant string reference; ownership
+/// stays entirely with native code.
+/// </summary>
+public class SWIGTYPE_p_std__functionT_void_fint_std__string_const_RF_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__functionT_void_fint_std__string_const_RF_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__functionT_void_fint_std__string_const_RF_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__functionT_void_fint_std__string_const_RF_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// This returns the same pointer as getCPtr and does not clear it, so the wrapper still refers to
+  /// it afterwards.
+  /// </summary>
+  internal static global::System.Runtime.InteropServices.HandleRef swigRelease(SWIGTYPE_p_std__functionT_void_fint_std__string_const_RF_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+}
