@@ -1,5 +1,3 @@
-using Dorlario.Ekon.HriTypes;
-
 namespace Dorlario.VseComm
 {
     /// <summary>

@@ -1,0 +1,8 @@
+using System;
+
+namespace Dorlario.VseComm
+{
+    public class OnConnectEventArgs : EventArgs
+    {
+    }
+}
