@@ -35,11 +35,11 @@ namespace Dorlario.VseComm
 			{
 				r[i] *= nFactor;
 			}
-			// The DC bin takes no √2 factor, and its imaginary part is cleared.
+			// The DC and Nyquist bins take no √2 factor, and their imaginary parts are cleared.
 			r[0] /= Math.Sqrt(2.0);
 			r[1] = 0;
-			r[1023] /= Math.Sqrt(2.0);
-			r[1024] = 0;
+			r[timeSeries.Length] /= Math.Sqrt(2.0);
+			r[timeSeries.Length + 1] = 0;
 			return data.AsComplex().ToArray();
 
 		}
