@@ -48,7 +48,7 @@ namespace VseComm.Tests
         [Fact]
         public void TooFewPointsOrSpectraGiveNoFigures()
         {
-            Assert.Throws<ArgumentOutOfRangeException>(() => Make().GetDBString());
+            Assert.Equal("", Make().GetDBString());
 
             var single = Make(5);
             Assert.Equal(0, single.GetRMS());

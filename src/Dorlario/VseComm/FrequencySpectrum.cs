@@ -77,9 +77,8 @@ namespace Dorlario.VseComm
                 outs += p.Amplitude.ToString("0.0") + ";";
             }
 
-            // An empty spectrum leaves outs empty, and Remove(-1) then throws
-            // ArgumentOutOfRangeException.
-            return outs.Remove(outs.Length - 1);
+            // The trailing ';' is stripped; an empty spectrum gives an empty string.
+            return outs.TrimEnd(';');
         }
         public double GetRMS()
         {
@@ -148,8 +147,8 @@ namespace Dorlario.VseComm
             temp.ChIndex = spectrums[0].ChIndex;
             double value = 0;
 
-            // Peak starts at 0, so for all-negative amplitudes the peak mode gives 0.
-            double peak = 0;
+            // Starting at MinValue lets all-negative amplitudes still yield their true maximum.
+            double peak = double.MinValue;
             for (int i = 0; i < spectrums[0].Spectrum.Count; i++)            
             {
                 for (int j = 0; j < spectrums.Count; j++)
@@ -167,7 +166,7 @@ namespace Dorlario.VseComm
                 // The accumulators are reset per frequency index so that sums do not carry over to
                 // the next point.
                 value = 0;
-                peak = 0;
+                peak = double.MinValue;
             }            
 
             return temp;
