@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 public partial class IDeviceScanner : global::System.IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
-  private ProgressListener m_progressListener;
+  private ProgressListener m_progressListener = new ProgressListener();
 
   /// <summary>
   /// cMemoryOwn decides whether disposing this wrapper deletes the native object; the HandleRef
@@ -293,10 +293,10 @@ public partial class IDeviceScanner : global::System.IDisposable {
  
   /// <summary>
   /// Passes false for ownership, so this wrapper never frees the native scanner; the listener is
-  /// created here so setProgressFunction can hand the same instance to native code on every call.
+  /// created with every wrapper so setProgressFunction can hand the same instance to native code on
+  /// every call.
   /// </summary>
   public IDeviceScanner() : this(VSEUtilitiesPINVOKE.IDeviceScanner_create(), false) {
-    m_progressListener = new ProgressListener();
   }
 
   /// <summary>

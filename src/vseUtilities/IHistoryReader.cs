@@ -10,7 +10,7 @@ public partial class IHistoryReader : IDisposable {
   /// This field holds the listener for the reader's lifetime, because setProgressListener passes
   /// only its native pointer. Without it, the listener could be collected while still registered.
   /// </summary>
-  private ProgressListener m_progressListener;
+  private ProgressListener m_progressListener = new ProgressListener();
 
   internal IHistoryReader(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
@@ -49,7 +49,6 @@ public partial class IHistoryReader : IDisposable {
   /// here.
   /// </summary>
   public IHistoryReader() : this(VSEUtilitiesPINVOKE.IHistoryReader_create(), false) {
-    m_progressListener = new ProgressListener();
   }
 
   /// <summary>
@@ -59,8 +58,8 @@ public partial class IHistoryReader : IDisposable {
     return read(IPAddress, ipPort, new Waiter(waitFunc));
   }
   /// <summary>
-  /// Every call reuses the single listener built in the constructor and registers it again with the
-  /// native reader.
+  /// Every call reuses the single listener that every wrapper is built with and registers it again
+  /// with the native reader.
   /// </summary>
   public void setProgressFunction(System.Action<sbyte> progressListener) {
     m_progressListener.setListenerAction(progressListener);

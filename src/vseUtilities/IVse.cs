@@ -10,7 +10,7 @@ namespace vseUtilities {
     /// gone to setProgressListener, the managed object stays reachable through this field and is
     /// not collected while the IVse is alive.
     /// </summary>
-    private ProgressListener m_progressListener;
+    private ProgressListener m_progressListener = new ProgressListener();
     
 	  /// <summary>
 	  /// Wraps an existing native pointer. Pass true only when this wrapper is meant to be the one
@@ -74,7 +74,6 @@ namespace vseUtilities {
       // swigRelease on it always throws ApplicationException. This constructor differs from
       // create() in one more way: it wraps whatever pointer IVse_create returns, without checking
       // for zero.
-      m_progressListener = new ProgressListener();
 		}
 
     /// <summary>
