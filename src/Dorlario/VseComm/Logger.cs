@@ -8,19 +8,19 @@ namespace Dorlario.VseComm
         /// </summary>
         public static void LogDebug(string message, Exception exception = null)
         {
-            LogAction?.Invoke(1, message, exception);
+            LogAction?.Invoke((int)LogLevel.Debug, message, exception);
         }
         public static void LogInformation(string message, Exception exception = null)
         {
-            LogAction?.Invoke(2, message, exception);
+            LogAction?.Invoke((int)LogLevel.Information, message, exception);
         }
         public static void LogWarning(string message, Exception exception = null)
         {
-            LogAction?.Invoke(3, message, exception);
+            LogAction?.Invoke((int)LogLevel.Warning, message, exception);
         }
         public static void LogError(string message, Exception exception = null)
         {
-            LogAction?.Invoke(4, message, exception);
+            LogAction?.Invoke((int)LogLevel.Error, message, exception);
         }
 
         public enum LogLevel { Trace = 0, Debug = 1, Information = 2, Warning = 3, Error = 4, Critical = 5, None = 6 }
