@@ -253,10 +253,10 @@ namespace Dorlario.VseComm
                 { 
                     // Any other value, including 101–106 misspelled as 3–100, collapses to 0, i.e.
                     // both spindles.
-                    if (value == 1 || value == 2 || value >= 101)
+                    if (value == (int)HandlingTypes.RightSpindle || value == (int)HandlingTypes.LeftSpindle || value >= (int)HandlingTypes.VSE1)
                         handling = value;
                     else
-                        handling = 0;
+                        handling = (int)HandlingTypes.Both;
                 }
             }
             /// <summary>
@@ -368,9 +368,9 @@ namespace Dorlario.VseComm
                 ErrorLevel = errorl;
 
                 UseAverageNotMax = useAverageNotMax;
-                // 1 equals Reactions.SPC, so frequencies built with this constructor have
-                // CheckLevels true. The parameterless constructor leaves Reaction at 0 (None).
-                Reaction = 1;
+                // Frequencies built with this constructor have CheckLevels true. The parameterless
+                // constructor leaves Reaction at 0 (None).
+                Reaction = (int)Reactions.SPC;
             }
             public MonitoringFrequency() { }
         }
