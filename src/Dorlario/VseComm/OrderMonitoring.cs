@@ -21,8 +21,7 @@ namespace Dorlario.VseComm
         public static MonitoringFrequency AddMonitoringOrder(double order, double alarmlevel, double bandwidth)
         {
             // Monitoring Frequency anlegen.
-            var monitoringFrequency = new MonitoringFrequency(order, alarmlevel, 0, bandwidth);
-            return monitoringFrequency;
+            return new MonitoringFrequency(order, alarmlevel, 0, bandwidth);
         }
 
         /// <summary>
@@ -52,7 +51,6 @@ namespace Dorlario.VseComm
         public static List<MonitoringResult[]> GetMonitoringResults(FrequencySpectrum[] spec, List<MonitoringFrequency> monitoringFrequencies, int ProcStep, int Maschinenstatus, int DrehzahlC)
         {
             var result = new List<MonitoringResult[]>();
-            MonitoringResult[] mr;
             int checkindex = -1; // -1 means that it isn't used!
             bool ProclimiterCheck = false;
 
@@ -116,9 +114,7 @@ namespace Dorlario.VseComm
                 }
 
                 // Mehrere VSE pro Rechner
-                mr = CheckMonitoringFrequency(monitoringFrequencies[i], spec, DrehzahlC, checkindex);
-
-                result.Add(mr);
+                result.Add(CheckMonitoringFrequency(monitoringFrequencies[i], spec, DrehzahlC, checkindex));
             }
             return result;
         }
@@ -424,10 +420,8 @@ namespace Dorlario.VseComm
 
             for (int i = 0; i < results.Length; i++)
             {
-                MonitoringResult values2 = results[i];
-
-                if (values2.MaxLevel > values.MaxLevel)
-                    values = values2;
+                if (results[i].MaxLevel > values.MaxLevel)
+                    values = results[i];
             }
             return values;
         }
@@ -456,7 +450,6 @@ namespace Dorlario.VseComm
             {
                 double maxLevel = 0;
                 double avLevel = 0;
-                MonitoringResult values;
                 // Unselected spectra still get a result, with levels of 0, so the array length
                 // always matches the input.
                 if (CheckIndexes == 0 || CheckIndexes - 1 == i)
@@ -477,8 +470,7 @@ namespace Dorlario.VseComm
                     // never reaches the error level in the average comparison.
                     avLevel /= counter;
                 }
-                values = new MonitoringResult(monitoringFrequency, maxLevel, avLevel, frequencySpectrum[i].ChIndex);
-                bewertungen[i] = values;
+                bewertungen[i] = new MonitoringResult(monitoringFrequency, maxLevel, avLevel, frequencySpectrum[i].ChIndex);
             }
 
             return bewertungen;
