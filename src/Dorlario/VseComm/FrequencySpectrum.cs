@@ -94,7 +94,7 @@ namespace Dorlario.VseComm
 
             // The mean square is taken over all points. For amplitudes 3 and 4 this gives (9+16)/2
             // = 12.5 and an RMS of about 3.54.
-            rms = rms / (1.0 * Spectrum.Count);
+            rms = rms / Spectrum.Count;
 
             return Math.Sqrt(rms);
         }
