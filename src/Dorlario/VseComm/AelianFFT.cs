@@ -30,16 +30,15 @@ namespace Dorlario.VseComm
 			FastFourierTransform.FFT(data.AsComplex());
 			// For 1024 samples this is √2/1024 ≈ 0.00138.
 			var nFactor = Math.Sqrt(2)/ timeSeries.Length;
-			var r = data.AsReal();
 			for (int i = 0; i < timeSeries.Length * 2; i++)
 			{
-				r[i] *= nFactor;
+				real[i] *= nFactor;
 			}
 			// The DC and Nyquist bins take no √2 factor, and their imaginary parts are cleared.
-			r[0] /= Math.Sqrt(2.0);
-			r[1] = 0;
-			r[timeSeries.Length] /= Math.Sqrt(2.0);
-			r[timeSeries.Length + 1] = 0;
+			real[0] /= Math.Sqrt(2.0);
+			real[1] = 0;
+			real[timeSeries.Length] /= Math.Sqrt(2.0);
+			real[timeSeries.Length + 1] = 0;
 			return data.AsComplex().ToArray();
 
 		}
